@@ -1,0 +1,20 @@
+using System;
+
+namespace Deconstructor
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            var aluno = new Aluno("Maria Clara", "Ferreira");
+
+            (string nome, string sobrenome) = aluno;
+            var nome3 = aluno.Nome;
+
+            // Prints "Maria Clara Ferreira", from the two-out Deconstruct.
+            Console.WriteLine($"{nome} {sobrenome}");
+            Console.WriteLine(nome3);
+            Console.ReadLine();
+        }
+    }
+}
