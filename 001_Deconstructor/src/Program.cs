@@ -9,11 +9,10 @@ namespace Deconstructor
             var aluno = new Aluno("Maria Clara", "Ferreira");
 
             (string nome, string sobrenome) = aluno;
-            var nome3 = aluno.Nome;
 
             // Prints "Maria Clara Ferreira", from the two-out Deconstruct.
             Console.WriteLine($"{nome} {sobrenome}");
-            Console.WriteLine(nome3);
+            Console.WriteLine(aluno.Nome);
             Console.ReadLine();
         }
     }
